@@ -17,7 +17,7 @@ namespace UnityEngine.UI
             TopToBottom
         }
 
-        public Direction direction { get; set; }
+        public Direction direction { get; private set; }
 
         public Image targetGraphic { get; set; }
 

@@ -6,12 +6,10 @@ namespace PeldaRia.UI {
 
         public Scrollbar ScrollbarComponent { get; private set; }
         public UIView Handle { get; private set; }
-        public Scrollbar.Direction Direction { get => ScrollbarComponent.direction; set => ScrollbarComponent.direction = value; }
+        public Scrollbar.Direction Direction { get => ScrollbarComponent.direction; set => ScrollbarComponent.SetDirection(value, true); }
         public bool Vertical => Direction == Scrollbar.Direction.BottomToTop || Direction == Scrollbar.Direction.TopToBottom;
         public bool Horizontal => Direction == Scrollbar.Direction.LeftToRight || Direction == Scrollbar.Direction.RightToLeft;
         public float Thickness {
-            // Changing Direction later between vertical and horizontal does not move the size
-            // across, so the old thickness reads back as the wrong dimension.
             get => Vertical ? Width : Height;
             set {
                 if (Vertical)
@@ -30,8 +28,6 @@ namespace PeldaRia.UI {
             // be wired in here.
             ScrollbarComponent.targetGraphic = Handle.ImageComponent;
             ScrollbarComponent.handleRect = Handle.RectTransform;
-            // Direction must be set before Thickness: Thickness writes Width when vertical and
-            // Height otherwise, so setting the thickness first would size the wrong axis.
             Direction = Scrollbar.Direction.BottomToTop;
             Thickness = DefaultThickness;
         }
