@@ -93,16 +93,13 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>
+    /// Holds no pixels: nothing here draws it.
+    /// </summary>
     public class Texture2D : Object
     {
         public Texture2D(int width, int height)
         {
-            this.width = width;
-            this.height = height;
         }
-
-        public int width { get; }
-
-        public int height { get; }
     }
 }
