@@ -17,10 +17,11 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>
+    /// Only named by the decoder contract; nothing reads its values.
+    /// </summary>
     public struct Vector2Int
     {
-        public int x;
-        public int y;
     }
 
     public struct Vector4
