@@ -25,16 +25,11 @@ namespace PeldaRia.AR
 
             Texture = texture;
             
-            float m00,m01,m02,m03;
             // The flat array is read row-major, so index r*4+c lands in row r, column c; index 3
             // becomes m03, the translation x. The array needs at least sixteen values.
             for(var r = 0; r < 4; r++)
             {
-                m00 = data.matrix[r * 4 + 0];
-                m01 = data.matrix[r * 4 + 1];
-                m02 = data.matrix[r * 4 + 2];
-                m03 = data.matrix[r * 4 + 3];
-                matrix.SetRow(r, new Vector4(m00, m01, m02, m03));
+                matrix.SetRow(r, new Vector4(data.matrix[r * 4 + 0], data.matrix[r * 4 + 1], data.matrix[r * 4 + 2], data.matrix[r * 4 + 3]));
             }
 
             Matrix = matrix;
