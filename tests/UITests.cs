@@ -19,10 +19,10 @@ public class UITests
         Assert.Same(scrollbar.Handle.RectTransform, scrollbar.ScrollbarComponent.handleRect);
         Assert.Equal(new Color(0.8f, 0.8f, 0.8f), scrollbar.Handle.BackgroundColor);
         Assert.Equal(Scrollbar.Direction.BottomToTop, scrollbar.Direction);
-        Assert.Equal(20f, scrollbar.Width);
+        Assert.Equal(UIScrollbar.DefaultThickness, scrollbar.Width);
 
         scrollbar.Direction = Scrollbar.Direction.LeftToRight;
 
-        Assert.Equal(20f, scrollbar.Thickness);
+        Assert.Equal(UIScrollbar.DefaultThickness, scrollbar.Thickness);
     }
 }
